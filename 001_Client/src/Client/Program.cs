@@ -24,7 +24,7 @@ namespace Galvanex.Soap.WebApi.TestHarness
         static void Main(string[] args)
         {
             MainMenuOption option = MainMenuOption.Unknown;
-            string path = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\ET-XML";
+            string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "ET-XML");
 
             do
             {
