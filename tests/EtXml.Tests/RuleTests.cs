@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using Galvanex.Reporting.Poco;
