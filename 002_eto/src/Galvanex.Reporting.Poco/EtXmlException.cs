@@ -7,7 +7,7 @@ namespace Galvanex.Reporting
     {
         public string ErrorMessage
         {
-            get { return Message.ToString(); }
+            get { return Message; }
         }
 
         public EtXmlException(string errorMessage)
